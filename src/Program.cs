@@ -39,8 +39,7 @@ namespace itsidebar
             try
             {
                 RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"DOB");
-                RegistryKey rkdump = rk;
-                int dump = (int)rkdump.GetValue("a");
+                int dump = (int)rk.GetValue("a");
                 bool badarg =  (dump != 1);
                 if (badarg)
                 {
@@ -68,8 +67,7 @@ namespace itsidebar
             try
             {
                 RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"FTMAtt");
-                RegistryKey rkdump = rk;
-                int dump = (int)rkdump.GetValue("b");
+                int dump = (int)rk.GetValue("b");
 
                 result = true;
             }
