@@ -40,8 +40,7 @@ namespace itsidebar
             {
                 RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"DOB");
                 int dump = (int)rk.GetValue("a");
-                bool badarg =  (dump != 1);
-                if (badarg)
+                if (dump != 1)
                 {
                     result = false;
                 }
