@@ -39,8 +39,8 @@ namespace itsidebar
             try
             {
                 RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"DOB");
-                int dump = (int)rk.GetValue("a");
-                if (dump != 1)
+                int value = (int)rk.GetValue("a");
+                if (value != 1)
                 {
                     result = false;
                 }
@@ -66,7 +66,7 @@ namespace itsidebar
             try
             {
                 RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"FTMAtt");
-                int dump = (int)rk.GetValue("b");
+                int value = (int)rk.GetValue("b");
 
                 result = true;
             }
